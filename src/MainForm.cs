@@ -659,7 +659,7 @@ namespace FileSpliter
                 // of 3 on 7 lines gives parts of 3, 3 and 1 lines.
                 if (linenum == numericUpDown1.Value)                    
                 {
-                   StreamWriter wb = new StreamWriter(this.textBoxSavePath.Text + "/" + openFileDialog.SafeFileName + ".part" + filenum + ".txt", false, Encoding.Default);
+                   StreamWriter wb = new StreamWriter(this.textBoxSavePath.Text + "/" + Path.GetFileName(textBoxSplitingFile.Text) + ".part" + filenum + ".txt", false, Encoding.Default);
                    wb.Write(s.ToString());
                    wb.Close();
                    // The elapsed-time display stops once the first part is written. From then on
@@ -681,7 +681,7 @@ namespace FileSpliter
             }
             // The last block is always written, even when it is empty. An empty source file
             // therefore still yields a single empty part1.
-            StreamWriter w = new StreamWriter(this.textBoxSavePath.Text + "/" + openFileDialog.SafeFileName + ".part" + filenum + ".txt", false, Encoding.Default);
+            StreamWriter w = new StreamWriter(this.textBoxSavePath.Text + "/" + Path.GetFileName(textBoxSplitingFile.Text) + ".part" + filenum + ".txt", false, Encoding.Default);
             w.Write(s.ToString());
             w.Close();
             status0.Text = "分割完成! 共" + filenum + "份";
