@@ -1,0 +1,211 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FileSpliter.Tests
+{
+    public class MainFormTests
+    {
+        private static byte[] Bytes(int count)
+        {
+            return Enumerable.Range(0, count).Select(i => (byte)(i * 7 % 251)).ToArray();
+        }
+
+        private static byte[][] Parts(string savePath, string name, int first)
+        {
+            return Enumerable.Range(first, 100).Select(i => Path.Combine(savePath, name + ".part" + i + ".txt"))
+                .TakeWhile(File.Exists).Select(File.ReadAllBytes).ToArray();
+        }
+
+        [Fact]
+        public void FileBoxShowsSizeAndTimesAndHidesForAMissingFile()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                string file = Path.Combine(d.Dir, "a.txt");
+                File.WriteAllBytes(file, Bytes(3000));
+                TextBox box = d.Get<TextBox>("textBoxSplitingFile");
+                box.Text = file;
+                d.Call("textBoxSplitingFile_LostFocus", box);
+
+                FileInfo info = new FileInfo(file);
+                Assert.Equal(Util.FormatFileSize(3000), d.Get<TextBox>("textBoxFileSize").Text);
+                Assert.Equal(info.CreationTime.ToString("yyyy-MM-dd HH:mm:ss"), d.Get<TextBox>("textBoxCreateTime").Text);
+                Assert.Equal(info.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss"), d.Get<TextBox>("textBoxModifyTime").Text);
+                Assert.True(FormDriver.Shown(d.Get<GroupBox>("groupBoxFileInfo")));
+
+                box.Text = file + ".missing";
+                d.Call("textBoxSplitingFile_LostFocus", box);
+                Assert.False(FormDriver.Shown(d.Get<GroupBox>("groupBoxFileInfo")));
+            }
+        }
+
+        [Fact]
+        public void SplitBySizeWritesPartsThatJoinToTheSource()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                byte[] data = Bytes(5000);
+                string file = Path.Combine(d.Dir, "a.bin");
+                File.WriteAllBytes(file, data);
+                string savePath = Path.Combine(d.Dir, "out");
+                d.Choose(file, savePath);
+                d.Get<ComboBox>("comboBoxSplitSizeType").SelectedIndex = 0;
+                d.Get<NumericUpDown>("numericUpDownSplitSize").Value = 1024;
+
+                d.Call("buttonBeginSplit_Click");
+                d.WaitFor("_spliteThread");
+
+                byte[][] parts = Parts(savePath, "a.bin", 0);
+                Assert.Equal(new[] { 1024, 1024, 1024, 1024, 904 }, parts.Select(p => p.Length));
+                Assert.Equal(data, parts.SelectMany(p => p));
+                Assert.True(d.MessageSaid("完成"));
+            }
+        }
+
+        [Fact]
+        public void SplitBySizeRefusesAPartNotSmallerThanTheFileAndAMissingSource()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                string file = Path.Combine(d.Dir, "a.bin");
+                File.WriteAllBytes(file, Bytes(5000));
+                string savePath = Path.Combine(d.Dir, "out");
+                d.Choose(file, savePath);
+                d.Get<ComboBox>("comboBoxSplitSizeType").SelectedIndex = 0;
+                d.Get<NumericUpDown>("numericUpDownSplitSize").Value = 5000;
+
+                d.Call("buttonBeginSplit_Click");
+                Assert.True(d.MessageSaid("必须小于"));
+                Assert.False(Directory.Exists(savePath));
+
+                d.Choose(file + ".missing", savePath);
+                d.Call("buttonBeginSplit_Click");
+                Assert.True(d.MessageSaid("不存在"));
+                Assert.False(Directory.Exists(savePath));
+            }
+        }
+
+        [Fact]
+        public void SplitIntoPartsUsesTheRoundedUpShare()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                byte[] data = Bytes(1000);
+                string file = Path.Combine(d.Dir, "a.bin");
+                File.WriteAllBytes(file, data);
+                string savePath = Path.Combine(d.Dir, "out");
+                d.Choose(file, savePath);
+                d.Get<RadioButton>("radioButtonSum").Checked = true;
+                d.Get<NumericUpDown>("numericUpDownSplitSum").Value = 3;
+
+                d.Call("buttonBeginSplit_Click");
+                d.WaitFor("_spliteThread");
+
+                byte[][] parts = Parts(savePath, "a.bin", 0);
+                Assert.Equal(new[] { 334, 334, 332 }, parts.Select(p => p.Length));
+                Assert.Equal(data, parts.SelectMany(p => p));
+            }
+        }
+
+        [Fact]
+        public void SplitByLinesWritesPartsOfThatManyLines()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                string file = Path.Combine(d.Dir, "a.txt");
+                File.WriteAllLines(file, new[] { "1", "2", "3", "4", "5", "6", "7" });
+                string savePath = Path.Combine(d.Dir, "out");
+                d.Choose(file, savePath);
+                d.Get<RadioButton>("radioButton1").Checked = true;
+                d.Get<NumericUpDown>("numericUpDown1").Value = 3;
+
+                d.Call("buttonBeginSplit_Click");
+                d.WaitFor("_Spliter3");
+
+                Assert.Equal(new[] { "1,2,3", "4,5,6", "7" },
+                    Enumerable.Range(1, 4).Select(i => Path.Combine(savePath, "a.txt.part" + i + ".txt"))
+                        .TakeWhile(File.Exists).Select(p => string.Join(",", File.ReadAllLines(p))));
+                Assert.StartsWith("分割完成!", d.Get<Label>("status0").Text);
+            }
+        }
+
+        [Fact]
+        public void StopEndsARunningSplitAndGivesTheControlsBack()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                byte[] data = Bytes(3 * 1024 * 1024);
+                string file = Path.Combine(d.Dir, "a.bin");
+                File.WriteAllBytes(file, data);
+                string savePath = Path.Combine(d.Dir, "out");
+                d.Choose(file, savePath);
+                d.Get<ComboBox>("comboBoxSplitSizeType").SelectedIndex = 1;
+                d.Get<NumericUpDown>("numericUpDownSplitSize").Value = 512;
+
+                d.Call("buttonBeginSplit_Click");
+                // The worker now waits for this thread to show its progress bar, so it reads
+                // nothing until the stop has been asked for.
+                while (d.Get<SpliteState>("_spliteState") != SpliteState.Running)
+                {
+                    Thread.Sleep(1);
+                }
+                Button stop = d.Get<Button>("buttonStopSplit");
+                Assert.True(stop.Enabled);
+                // Pressed from another thread, so its confirm box does not let the worker on.
+                Thread press = new Thread(() => d.Call("buttonStopSplit_Click", stop));
+                press.Start();
+                press.Join();
+                d.WaitFor("_spliteThread");
+
+                Assert.True(Parts(savePath, "a.bin", 0).Sum(p => p.Length) < data.Length);
+                Assert.False(d.MessageSaid("完成"));
+                Assert.True(d.Get<Button>("buttonBeginSplit").Enabled);
+                Assert.True(d.Get<TextBox>("textBoxSplitingFile").Enabled);
+                Assert.False(stop.Enabled);
+            }
+        }
+
+        private static string Merge(FormDriver d, string button, string thread)
+        {
+            string a = Path.Combine(d.Dir, "a.txt");
+            string b = Path.Combine(d.Dir, "b.txt");
+            string output = Path.Combine(d.Dir, "out.txt");
+            File.WriteAllLines(a, new[] { "x", "y", "x" });
+            File.WriteAllLines(b, new[] { "z", "y" });
+            d.FileNames.Enqueue("\"" + a + "\" \"" + b + "\"");
+            d.Call("button3_Click");
+            d.FileNames.Enqueue(output);
+            d.Call(button);
+            d.WaitFor(thread);
+            return string.Join(",", File.ReadAllLines(output));
+        }
+
+        [Fact]
+        public void MergeKeepsEveryLineInOrder()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                Assert.Equal("x,y,x,z,y", Merge(d, "button1_Click", "_combinThread2"));
+            }
+        }
+
+        [Fact]
+        public void MergeDroppingRepeatsKeepsTheFirstCopyAndWarnsWithoutFiles()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                Assert.Equal("x,y,z", Merge(d, "button2_Click", "_combinThread"));
+
+                d.Get<ListBox>("listBox1").Items.Clear();
+                File.Delete(Path.Combine(d.Dir, "out.txt"));
+                d.Call("button2_Click");
+                Assert.True(d.MessageSaid("请选择要合并去重的文件"));
+                Assert.False(File.Exists(Path.Combine(d.Dir, "out.txt")));
+            }
+        }
+    }
+}
