@@ -14,10 +14,21 @@ namespace FileSpliter.Tests
             return Enumerable.Range(0, count).Select(i => (byte)(i * 7 % 251)).ToArray();
         }
 
-        private static byte[][] Parts(string savePath, string name, int first)
+        /// <summary>The parts of a.bin that a size split wrote, in order.</summary>
+        private static byte[][] Parts(string savePath)
         {
-            return Enumerable.Range(first, 100).Select(i => Path.Combine(savePath, name + ".part" + i + ".txt"))
+            return Enumerable.Range(0, 100).Select(i => Path.Combine(savePath, "a.bin.part" + i + ".txt"))
                 .TakeWhile(File.Exists).Select(File.ReadAllBytes).ToArray();
+        }
+
+        /// <summary>Writes a.bin and chooses it with the save folder "out"; returns that folder.</summary>
+        private static string ChooseFile(FormDriver d, byte[] data)
+        {
+            string file = Path.Combine(d.Dir, "a.bin");
+            File.WriteAllBytes(file, data);
+            string savePath = Path.Combine(d.Dir, "out");
+            d.Choose(file, savePath);
+            return savePath;
         }
 
         [Fact]
@@ -49,17 +60,14 @@ namespace FileSpliter.Tests
             using (FormDriver d = new FormDriver())
             {
                 byte[] data = Bytes(5000);
-                string file = Path.Combine(d.Dir, "a.bin");
-                File.WriteAllBytes(file, data);
-                string savePath = Path.Combine(d.Dir, "out");
-                d.Choose(file, savePath);
+                string savePath = ChooseFile(d, data);
                 d.Get<ComboBox>("comboBoxSplitSizeType").SelectedIndex = 0;
                 d.Get<NumericUpDown>("numericUpDownSplitSize").Value = 1024;
 
                 d.Call("buttonBeginSplit_Click");
                 d.WaitFor("_spliteThread");
 
-                byte[][] parts = Parts(savePath, "a.bin", 0);
+                byte[][] parts = Parts(savePath);
                 Assert.Equal(new[] { 1024, 1024, 1024, 1024, 904 }, parts.Select(p => p.Length));
                 Assert.Equal(data, parts.SelectMany(p => p));
                 Assert.True(d.MessageSaid("完成"));
@@ -71,10 +79,7 @@ namespace FileSpliter.Tests
         {
             using (FormDriver d = new FormDriver())
             {
-                string file = Path.Combine(d.Dir, "a.bin");
-                File.WriteAllBytes(file, Bytes(5000));
-                string savePath = Path.Combine(d.Dir, "out");
-                d.Choose(file, savePath);
+                string savePath = ChooseFile(d, Bytes(5000));
                 d.Get<ComboBox>("comboBoxSplitSizeType").SelectedIndex = 0;
                 d.Get<NumericUpDown>("numericUpDownSplitSize").Value = 5000;
 
@@ -82,7 +87,7 @@ namespace FileSpliter.Tests
                 Assert.True(d.MessageSaid("必须小于"));
                 Assert.False(Directory.Exists(savePath));
 
-                d.Choose(file + ".missing", savePath);
+                d.Choose(Path.Combine(d.Dir, "missing.bin"), savePath);
                 d.Call("buttonBeginSplit_Click");
                 Assert.True(d.MessageSaid("不存在"));
                 Assert.False(Directory.Exists(savePath));
@@ -95,17 +100,14 @@ namespace FileSpliter.Tests
             using (FormDriver d = new FormDriver())
             {
                 byte[] data = Bytes(1000);
-                string file = Path.Combine(d.Dir, "a.bin");
-                File.WriteAllBytes(file, data);
-                string savePath = Path.Combine(d.Dir, "out");
-                d.Choose(file, savePath);
+                string savePath = ChooseFile(d, data);
                 d.Get<RadioButton>("radioButtonSum").Checked = true;
                 d.Get<NumericUpDown>("numericUpDownSplitSum").Value = 3;
 
                 d.Call("buttonBeginSplit_Click");
                 d.WaitFor("_spliteThread");
 
-                byte[][] parts = Parts(savePath, "a.bin", 0);
+                byte[][] parts = Parts(savePath);
                 Assert.Equal(new[] { 334, 334, 332 }, parts.Select(p => p.Length));
                 Assert.Equal(data, parts.SelectMany(p => p));
             }
@@ -139,10 +141,7 @@ namespace FileSpliter.Tests
             using (FormDriver d = new FormDriver())
             {
                 byte[] data = Bytes(3 * 1024 * 1024);
-                string file = Path.Combine(d.Dir, "a.bin");
-                File.WriteAllBytes(file, data);
-                string savePath = Path.Combine(d.Dir, "out");
-                d.Choose(file, savePath);
+                string savePath = ChooseFile(d, data);
                 d.Get<ComboBox>("comboBoxSplitSizeType").SelectedIndex = 1;
                 d.Get<NumericUpDown>("numericUpDownSplitSize").Value = 512;
 
@@ -161,7 +160,7 @@ namespace FileSpliter.Tests
                 press.Join();
                 d.WaitFor("_spliteThread");
 
-                Assert.True(Parts(savePath, "a.bin", 0).Sum(p => p.Length) < data.Length);
+                Assert.True(Parts(savePath).Sum(p => p.Length) < data.Length);
                 Assert.False(d.MessageSaid("完成"));
                 Assert.True(d.Get<Button>("buttonBeginSplit").Enabled);
                 Assert.True(d.Get<TextBox>("textBoxSplitingFile").Enabled);
