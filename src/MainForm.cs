@@ -85,8 +85,8 @@ namespace FileSpliter
         }
 
         /// <summary>
-        /// Closing only asks the worker to stop. The worker sees the request at its next state
-        /// check.
+        /// Closing asks the worker to stop, and waits for it to end, as it still calls Invoke on
+        /// the form. The worker sees the request at its next state check.
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -98,6 +98,7 @@ namespace FileSpliter
             {
                 _combinState = CombinState.Stopping;
             }
+            while (_spliteThread != null && !_spliteThread.Join(10)) Application.DoEvents();
         }
 
         private void buttonSelectSplitFile_Click(object sender, EventArgs e)
@@ -328,6 +329,8 @@ namespace FileSpliter
                 MessageBox.Show("请选择要合并去重的文件!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+            // A merge still running keeps the seen-lines set and the output file to itself.
+            if ((_combinThread != null && _combinThread.IsAlive) || (_combinThread2 != null && _combinThread2.IsAlive)) return;
             // The seen-lines set is cleared before each run, so duplicates are judged only within
             // the files of one merge.
             this.dict.Clear();
@@ -347,6 +350,7 @@ namespace FileSpliter
                 MessageBox.Show("请选择要合并去重的文件!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+            if ((_combinThread != null && _combinThread.IsAlive) || (_combinThread2 != null && _combinThread2.IsAlive)) return;
             this.dict.Clear();
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -448,7 +452,7 @@ namespace FileSpliter
                                     // 400000-byte parts, the first buffer fills two parts and
                                     // leaves 248576 bytes in a third, which the next buffer tops
                                     // up with 151424 bytes.
-                                    int s = Math.Min(decimal.ToInt32(splitedSize - size2), cur);
+                                    int s = decimal.ToInt32(Math.Min(splitedSize - size2, cur));
                                     target.Write(buf, size - cur, s);
                                     size2 += s;
                                     cur -= s;
@@ -684,6 +688,8 @@ namespace FileSpliter
             StreamWriter w = new StreamWriter(this.textBoxSavePath.Text + "/" + Path.GetFileName(textBoxSplitingFile.Text) + ".part" + filenum + ".txt", false, Encoding.Default);
             w.Write(s.ToString());
             w.Close();
+            times = 0;
+            timer2.Stop();
             status0.Text = "分割完成! 共" + filenum + "份";
             MessageBox.Show("成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }

@@ -95,7 +95,7 @@ namespace FileSpliter.Tests
         }
 
         [Fact]
-        public void SplitIntoPartsUsesTheRoundedUpShare()
+        public void SplitIntoPartsUsesTheRoundedUpShareAndTakesPartsOver2GB()
         {
             using (FormDriver d = new FormDriver())
             {
@@ -110,6 +110,27 @@ namespace FileSpliter.Tests
                 byte[][] parts = Parts(savePath);
                 Assert.Equal(new[] { 334, 334, 332 }, parts.Select(p => p.Length));
                 Assert.Equal(data, parts.SelectMany(p => p));
+
+                // Parts over 2 GB: a sparse 4 GB file in two parts, stopped after its first read.
+                string big = Path.Combine(d.Dir, "big.bin");
+                using (FileStream stream = File.Create(big))
+                {
+                    stream.SetLength((4L << 30) + 2);
+                }
+                d.Choose(big, savePath);
+                d.Get<NumericUpDown>("numericUpDownSplitSum").Value = 2;
+                ToolStripProgressBar progress = d.Get<ToolStripProgressBar>("toolStripProgressBar");
+                progress.Value = 0;
+                d.Call("buttonBeginSplit_Click");
+                while (progress.Value == 0 && d.Get<Thread>("_spliteThread").IsAlive)
+                {
+                    Application.DoEvents();
+                }
+                Thread press = new Thread(() => d.Call("buttonStopSplit_Click", d.Get<Button>("buttonStopSplit")));
+                press.Start();
+                press.Join();
+                d.WaitFor("_spliteThread");
+                Assert.True(new FileInfo(Path.Combine(savePath, "big.bin.part0.txt")).Length >= 1024 * 1024);
             }
         }
 
