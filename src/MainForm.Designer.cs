@@ -28,9 +28,9 @@ namespace FileSpliter
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.tabControl = new System.Windows.Forms.TabControl();
             this.tabPageSplit = new System.Windows.Forms.TabPage();
-            this.status0 = new System.Windows.Forms.Label();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.statusSplit = new System.Windows.Forms.Label();
+            this.radioButtonLines = new System.Windows.Forms.RadioButton();
+            this.numericUpDownSplitLines = new System.Windows.Forms.NumericUpDown();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripProgressBar = new System.Windows.Forms.ToolStripProgressBar();
@@ -65,7 +65,7 @@ namespace FileSpliter
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.timerSplitLines = new System.Windows.Forms.Timer(this.components);
             label5 = new System.Windows.Forms.Label();
             label6 = new System.Windows.Forms.Label();
             label1 = new System.Windows.Forms.Label();
@@ -75,7 +75,7 @@ namespace FileSpliter
             label7 = new System.Windows.Forms.Label();
             this.tabControl.SuspendLayout();
             this.tabPageSplit.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSplitLines)).BeginInit();
             this.statusStrip.SuspendLayout();
             this.groupBoxFileInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSplitSum)).BeginInit();
@@ -162,10 +162,10 @@ namespace FileSpliter
             // tabPageSplit
             // 
             this.tabPageSplit.BackColor = System.Drawing.SystemColors.Control;
-            this.tabPageSplit.Controls.Add(this.status0);
+            this.tabPageSplit.Controls.Add(this.statusSplit);
             this.tabPageSplit.Controls.Add(label7);
-            this.tabPageSplit.Controls.Add(this.radioButton1);
-            this.tabPageSplit.Controls.Add(this.numericUpDown1);
+            this.tabPageSplit.Controls.Add(this.radioButtonLines);
+            this.tabPageSplit.Controls.Add(this.numericUpDownSplitLines);
             this.tabPageSplit.Controls.Add(this.statusStrip);
             this.tabPageSplit.Controls.Add(this.groupBoxFileInfo);
             this.tabPageSplit.Controls.Add(this.comboBoxSplitSizeType);
@@ -189,46 +189,46 @@ namespace FileSpliter
             this.tabPageSplit.TabIndex = 0;
             this.tabPageSplit.Text = "文本分割";
             // 
-            // status0
+            // statusSplit
             // 
-            this.status0.AutoSize = true;
-            this.status0.ForeColor = System.Drawing.Color.DodgerBlue;
-            this.status0.Location = new System.Drawing.Point(15, 275);
-            this.status0.Name = "status0";
-            this.status0.Size = new System.Drawing.Size(0, 12);
-            this.status0.TabIndex = 12;
+            this.statusSplit.AutoSize = true;
+            this.statusSplit.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.statusSplit.Location = new System.Drawing.Point(15, 275);
+            this.statusSplit.Name = "statusSplit";
+            this.statusSplit.Size = new System.Drawing.Size(0, 12);
+            this.statusSplit.TabIndex = 12;
             // 
-            // radioButton1
+            // radioButtonLines
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Enabled = false;
-            this.radioButton1.Location = new System.Drawing.Point(20, 165);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(83, 16);
-            this.radioButton1.TabIndex = 13;
-            this.radioButton1.Text = "行数分割：";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButtons_CheckedChanged);
+            this.radioButtonLines.AutoSize = true;
+            this.radioButtonLines.Enabled = false;
+            this.radioButtonLines.Location = new System.Drawing.Point(20, 165);
+            this.radioButtonLines.Name = "radioButtonLines";
+            this.radioButtonLines.Size = new System.Drawing.Size(83, 16);
+            this.radioButtonLines.TabIndex = 13;
+            this.radioButtonLines.Text = "行数分割：";
+            this.radioButtonLines.UseVisualStyleBackColor = true;
+            this.radioButtonLines.CheckedChanged += new System.EventHandler(this.radioButtons_CheckedChanged);
             // 
-            // numericUpDown1
+            // numericUpDownSplitLines
             // 
-            this.numericUpDown1.Enabled = false;
-            this.numericUpDown1.Location = new System.Drawing.Point(103, 163);
-            this.numericUpDown1.Maximum = new decimal(new int[] {
+            this.numericUpDownSplitLines.Enabled = false;
+            this.numericUpDownSplitLines.Location = new System.Drawing.Point(103, 163);
+            this.numericUpDownSplitLines.Maximum = new decimal(new int[] {
             1215752192,
             23,
             0,
             0});
-            this.numericUpDown1.Minimum = new decimal(new int[] {
+            this.numericUpDownSplitLines.Minimum = new decimal(new int[] {
             2,
             0,
             0,
             0});
-            this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Size = new System.Drawing.Size(83, 21);
-            this.numericUpDown1.TabIndex = 12;
-            this.numericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.numericUpDown1.Value = new decimal(new int[] {
+            this.numericUpDownSplitLines.Name = "numericUpDownSplitLines";
+            this.numericUpDownSplitLines.Size = new System.Drawing.Size(83, 21);
+            this.numericUpDownSplitLines.TabIndex = 12;
+            this.numericUpDownSplitLines.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numericUpDownSplitLines.Value = new decimal(new int[] {
             10000,
             0,
             0,
@@ -588,10 +588,10 @@ namespace FileSpliter
             this.timer1.Interval = 1000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
-            // timer2
+            // timerSplitLines
             // 
-            this.timer2.Interval = 1000;
-            this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
+            this.timerSplitLines.Interval = 1000;
+            this.timerSplitLines.Tick += new System.EventHandler(this.timerSplitLines_Tick);
             // 
             // MainForm
             // 
@@ -610,7 +610,7 @@ namespace FileSpliter
             this.tabControl.ResumeLayout(false);
             this.tabPageSplit.ResumeLayout(false);
             this.tabPageSplit.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSplitLines)).EndInit();
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.groupBoxFileInfo.ResumeLayout(false);
@@ -663,10 +663,10 @@ namespace FileSpliter
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
         private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.RadioButton radioButton1;
-        private System.Windows.Forms.NumericUpDown numericUpDown1;
-        private System.Windows.Forms.Label status0;
-        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.RadioButton radioButtonLines;
+        private System.Windows.Forms.NumericUpDown numericUpDownSplitLines;
+        private System.Windows.Forms.Label statusSplit;
+        private System.Windows.Forms.Timer timerSplitLines;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Label label8;
     }

@@ -22,7 +22,7 @@ namespace FileSpliter
         private Thread _spliteThread = null;
         private Thread _combinThread = null;
         private Thread _combinThread2 = null;
-        private Thread _Spliter3 = null;              //指定行数分割线程
+        private Thread _spliteLinesThread = null;              //指定行数分割线程
 
         private SpliteState _spliteState = SpliteState.Stopped;
         private CombinState _combinState = CombinState.Stopped;
@@ -140,7 +140,7 @@ namespace FileSpliter
             FileInfo fileInfo = new FileInfo(fileName);
             if (radioButtonSum.Checked)
             {
-                status0.Text = "";               
+                statusSplit.Text = "";               
                 // Parts are the file length divided by the count, rounded up at the Ceiling step.
                 // This can give fewer parts than asked for. For example, 9 bytes in 4 parts gives
                 // 3-byte parts, so only 3 files.
@@ -148,7 +148,7 @@ namespace FileSpliter
             }
             else if (radioButtonSize.Checked)
             {
-                status0.Text = "";
+                statusSplit.Text = "";
                 switch (comboBoxSplitSizeType.SelectedIndex)
                 {
                     case 0: // Bytes
@@ -170,12 +170,12 @@ namespace FileSpliter
                     return;
                 }
             }
-            else if (radioButton1.Checked)
+            else if (radioButtonLines.Checked)
             {
-                timer2.Enabled = true;
-                timer2.Start();
-                this._Spliter3 = new Thread(new ThreadStart(Spliter3));
-                this._Spliter3.Start();
+                timerSplitLines.Enabled = true;
+                timerSplitLines.Start();
+                this._spliteLinesThread = new Thread(new ThreadStart(SpliteLinesThread));
+                this._spliteLinesThread.Start();
             }
 
             // A zero size, which comes from the line split or an empty file with the count split,
@@ -233,9 +233,9 @@ namespace FileSpliter
                 numericUpDownSplitSize.Enabled = radioButton.Checked;
                 comboBoxSplitSizeType.Enabled = radioButton.Checked;
             }
-            else if (radioButton == radioButton1)
+            else if (radioButton == radioButtonLines)
             {
-                numericUpDown1.Enabled = radioButton.Checked;
+                numericUpDownSplitLines.Enabled = radioButton.Checked;
             }
         }
 
@@ -368,7 +368,7 @@ namespace FileSpliter
         {
             radioButtonSize.Enabled = enabled;
             radioButtonSum.Enabled = enabled;
-            radioButton1.Enabled = enabled;
+            radioButtonLines.Enabled = enabled;
             numericUpDownSplitSize.Enabled = enabled && radioButtonSize.Checked;
             comboBoxSplitSizeType.Enabled = enabled && radioButtonSize.Checked;
             numericUpDownSplitSum.Enabled = enabled && radioButtonSum.Checked;
@@ -628,15 +628,15 @@ namespace FileSpliter
            times = times + 1;
         }
 
-        private void timer2_Tick(object sender, EventArgs e)
+        private void timerSplitLines_Tick(object sender, EventArgs e)
         {
-            status0.Text = "预处理中... 耗时:" + times + "秒";
+            statusSplit.Text = "预处理中... 耗时:" + times + "秒";
             times = times + 1;
         }
        #endregion
 
         //第3种分割方法：指定行数
-        private void Spliter3()
+        private void SpliteLinesThread()
         {
             StringBuilder s = new StringBuilder();
             int linenum = 0;
@@ -661,7 +661,7 @@ namespace FileSpliter
                 // When the counter reaches the limit, the saved block is written before the
                 // current line is added, and that line starts the next part. For example, a limit
                 // of 3 on 7 lines gives parts of 3, 3 and 1 lines.
-                if (linenum == numericUpDown1.Value)                    
+                if (linenum == numericUpDownSplitLines.Value)                    
                 {
                    StreamWriter wb = new StreamWriter(this.textBoxSavePath.Text + "/" + Path.GetFileName(textBoxSplitingFile.Text) + ".part" + filenum + ".txt", false, Encoding.Default);
                    wb.Write(s.ToString());
@@ -669,8 +669,8 @@ namespace FileSpliter
                    // The elapsed-time display stops once the first part is written. From then on
                    // the label shows how many parts are done.
                    times = 0;
-                   timer2.Stop();
-                   status0.Text = "已完成分割第" + filenum + "份";
+                   timerSplitLines.Stop();
+                   statusSplit.Text = "已完成分割第" + filenum + "份";
                    filenum++;
                    linenum = 0;
                    s = new StringBuilder();
@@ -689,8 +689,8 @@ namespace FileSpliter
             w.Write(s.ToString());
             w.Close();
             times = 0;
-            timer2.Stop();
-            status0.Text = "分割完成! 共" + filenum + "份";
+            timerSplitLines.Stop();
+            statusSplit.Text = "分割完成! 共" + filenum + "份";
             MessageBox.Show("成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 

@@ -143,16 +143,16 @@ namespace FileSpliter.Tests
                 File.WriteAllLines(file, new[] { "1", "2", "3", "4", "5", "6", "7" });
                 string savePath = Path.Combine(d.Dir, "out");
                 d.Choose(file, savePath);
-                d.Get<RadioButton>("radioButton1").Checked = true;
-                d.Get<NumericUpDown>("numericUpDown1").Value = 3;
+                d.Get<RadioButton>("radioButtonLines").Checked = true;
+                d.Get<NumericUpDown>("numericUpDownSplitLines").Value = 3;
 
                 d.Call("buttonBeginSplit_Click");
-                d.WaitFor("_Spliter3");
+                d.WaitFor("_spliteLinesThread");
 
                 Assert.Equal(new[] { "1,2,3", "4,5,6", "7" },
                     Enumerable.Range(1, 4).Select(i => Path.Combine(savePath, "a.txt.part" + i + ".txt"))
                         .TakeWhile(File.Exists).Select(p => string.Join(",", File.ReadAllLines(p))));
-                Assert.StartsWith("分割完成!", d.Get<Label>("status0").Text);
+                Assert.StartsWith("分割完成!", d.Get<Label>("statusSplit").Text);
             }
         }
 
