@@ -54,17 +54,17 @@ namespace FileSpliter
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripProgressBar1 = new System.Windows.Forms.ToolStripProgressBar();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonCombinRepeat = new System.Windows.Forms.Button();
             this.listBox1 = new System.Windows.Forms.ListBox();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.buttonSelectCombinFiles = new System.Windows.Forms.Button();
+            this.buttonCombinNoRepeat = new System.Windows.Forms.Button();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.label8 = new System.Windows.Forms.Label();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.timerCombin = new System.Windows.Forms.Timer(this.components);
             this.timerSplitLines = new System.Windows.Forms.Timer(this.components);
             label5 = new System.Windows.Forms.Label();
             label6 = new System.Windows.Forms.Label();
@@ -467,10 +467,10 @@ namespace FileSpliter
             this.tabPageCombin.BackColor = System.Drawing.SystemColors.Control;
             this.tabPageCombin.Controls.Add(this.status);
             this.tabPageCombin.Controls.Add(this.statusStrip1);
-            this.tabPageCombin.Controls.Add(this.button1);
+            this.tabPageCombin.Controls.Add(this.buttonCombinRepeat);
             this.tabPageCombin.Controls.Add(this.listBox1);
-            this.tabPageCombin.Controls.Add(this.button3);
-            this.tabPageCombin.Controls.Add(this.button2);
+            this.tabPageCombin.Controls.Add(this.buttonSelectCombinFiles);
+            this.tabPageCombin.Controls.Add(this.buttonCombinNoRepeat);
             this.tabPageCombin.Location = new System.Drawing.Point(4, 22);
             this.tabPageCombin.Name = "tabPageCombin";
             this.tabPageCombin.Padding = new System.Windows.Forms.Padding(3);
@@ -514,16 +514,16 @@ namespace FileSpliter
             this.toolStripProgressBar1.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
             this.toolStripProgressBar1.Visible = false;
             // 
-            // button1
+            // buttonCombinRepeat
             // 
-            this.button1.Enabled = false;
-            this.button1.Location = new System.Drawing.Point(236, 204);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(107, 46);
-            this.button1.TabIndex = 10;
-            this.button1.Text = "合并·不去重";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonCombinRepeat.Enabled = false;
+            this.buttonCombinRepeat.Location = new System.Drawing.Point(236, 204);
+            this.buttonCombinRepeat.Name = "buttonCombinRepeat";
+            this.buttonCombinRepeat.Size = new System.Drawing.Size(107, 46);
+            this.buttonCombinRepeat.TabIndex = 10;
+            this.buttonCombinRepeat.Text = "合并·不去重";
+            this.buttonCombinRepeat.UseVisualStyleBackColor = true;
+            this.buttonCombinRepeat.Click += new System.EventHandler(this.buttonCombinRepeat_Click);
             // 
             // listBox1
             // 
@@ -534,26 +534,26 @@ namespace FileSpliter
             this.listBox1.Size = new System.Drawing.Size(325, 160);
             this.listBox1.TabIndex = 7;
             // 
-            // button3
+            // buttonSelectCombinFiles
             // 
-            this.button3.Location = new System.Drawing.Point(356, 19);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(75, 23);
-            this.button3.TabIndex = 9;
-            this.button3.Text = "浏览...";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.buttonSelectCombinFiles.Location = new System.Drawing.Point(356, 19);
+            this.buttonSelectCombinFiles.Name = "buttonSelectCombinFiles";
+            this.buttonSelectCombinFiles.Size = new System.Drawing.Size(75, 23);
+            this.buttonSelectCombinFiles.TabIndex = 9;
+            this.buttonSelectCombinFiles.Text = "浏览...";
+            this.buttonSelectCombinFiles.UseVisualStyleBackColor = true;
+            this.buttonSelectCombinFiles.Click += new System.EventHandler(this.buttonSelectCombinFiles_Click);
             // 
-            // button2
+            // buttonCombinNoRepeat
             // 
-            this.button2.Enabled = false;
-            this.button2.Location = new System.Drawing.Point(103, 204);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(114, 46);
-            this.button2.TabIndex = 8;
-            this.button2.Text = "合并 + 去重复";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.buttonCombinNoRepeat.Enabled = false;
+            this.buttonCombinNoRepeat.Location = new System.Drawing.Point(103, 204);
+            this.buttonCombinNoRepeat.Name = "buttonCombinNoRepeat";
+            this.buttonCombinNoRepeat.Size = new System.Drawing.Size(114, 46);
+            this.buttonCombinNoRepeat.TabIndex = 8;
+            this.buttonCombinNoRepeat.Text = "合并 + 去重复";
+            this.buttonCombinNoRepeat.UseVisualStyleBackColor = true;
+            this.buttonCombinNoRepeat.Click += new System.EventHandler(this.buttonCombinNoRepeat_Click);
             // 
             // tabPage1
             // 
@@ -583,10 +583,10 @@ namespace FileSpliter
             // 
             this.saveFileDialog1.Filter = "文本文件(*.txt)|*.txt|所有文件(*.*)|*.*";
             // 
-            // timer1
+            // timerCombin
             // 
-            this.timer1.Interval = 1000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timerCombin.Interval = 1000;
+            this.timerCombin.Tick += new System.EventHandler(this.timerCombin_Tick);
             // 
             // timerSplitLines
             // 
@@ -652,17 +652,17 @@ namespace FileSpliter
         private System.Windows.Forms.TextBox textBoxFileSize;
         private System.Windows.Forms.TextBox textBoxCreateTime;
         private System.Windows.Forms.TextBox textBoxModifyTime;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonCombinRepeat;
         private System.Windows.Forms.ListBox listBox1;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button buttonSelectCombinFiles;
+        private System.Windows.Forms.Button buttonCombinNoRepeat;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.Label status;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer timerCombin;
         private System.Windows.Forms.RadioButton radioButtonLines;
         private System.Windows.Forms.NumericUpDown numericUpDownSplitLines;
         private System.Windows.Forms.Label statusSplit;

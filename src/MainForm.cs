@@ -20,8 +20,8 @@ namespace FileSpliter
         private int times;
 
         private Thread _spliteThread = null;
-        private Thread _combinThread = null;
-        private Thread _combinThread2 = null;
+        private Thread _combinNoRepeatThread = null;
+        private Thread _combinRepeatThread = null;
         private Thread _spliteLinesThread = null;              //指定行数分割线程
 
         private SpliteState _spliteState = SpliteState.Stopped;
@@ -307,7 +307,7 @@ namespace FileSpliter
         }
 
         #region 合并过滤
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonSelectCombinFiles_Click(object sender, EventArgs e)
         {
             // The list is cleared before the dialog opens, so cancelling leaves it empty.
             this.listBox1.Items.Clear();
@@ -317,12 +317,12 @@ namespace FileSpliter
                 {
                     this.listBox1.Items.Add(f);
                 }
-                button1.Enabled = true;
-                button2.Enabled = true;
+                buttonCombinRepeat.Enabled = true;
+                buttonCombinNoRepeat.Enabled = true;
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonCombinNoRepeat_Click(object sender, EventArgs e)
         {
             if (this.listBox1.Items.Count == 0)
             {
@@ -330,34 +330,34 @@ namespace FileSpliter
                 return;
             }
             // A merge still running keeps the seen-lines set and the output file to itself.
-            if ((_combinThread != null && _combinThread.IsAlive) || (_combinThread2 != null && _combinThread2.IsAlive)) return;
+            if ((_combinNoRepeatThread != null && _combinNoRepeatThread.IsAlive) || (_combinRepeatThread != null && _combinRepeatThread.IsAlive)) return;
             // The seen-lines set is cleared before each run, so duplicates are judged only within
             // the files of one merge.
             this.dict.Clear();
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                timer1.Enabled = true;
-                timer1.Start();
-                this._combinThread = new Thread(new ThreadStart(combinnorepeat));
-                this._combinThread.Start();
+                timerCombin.Enabled = true;
+                timerCombin.Start();
+                this._combinNoRepeatThread = new Thread(new ThreadStart(combinnorepeat));
+                this._combinNoRepeatThread.Start();
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonCombinRepeat_Click(object sender, EventArgs e)
         {
             if (this.listBox1.Items.Count == 0)
             {
                 MessageBox.Show("请选择要合并去重的文件!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            if ((_combinThread != null && _combinThread.IsAlive) || (_combinThread2 != null && _combinThread2.IsAlive)) return;
+            if ((_combinNoRepeatThread != null && _combinNoRepeatThread.IsAlive) || (_combinRepeatThread != null && _combinRepeatThread.IsAlive)) return;
             this.dict.Clear();
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                timer1.Enabled = true;
-                timer1.Start();
-                this._combinThread2 = new Thread(new ThreadStart(combinrepeat));
-                this._combinThread2.Start();
+                timerCombin.Enabled = true;
+                timerCombin.Start();
+                this._combinRepeatThread = new Thread(new ThreadStart(combinrepeat));
+                this._combinRepeatThread.Start();
             }
 
         }
@@ -588,7 +588,7 @@ namespace FileSpliter
             StreamWriter write_obj = new StreamWriter(saveFileDialog1.FileName, false, Encoding.Default);
             write_obj.Write(sb.ToString());
             write_obj.Close();
-            timer1.Stop();
+            timerCombin.Stop();
             // The text changes only if a timer tick has already written "正在处理中...". A run that
             // ends within the first second leaves the label as it was.
             status.Text = status.Text.Replace("正在处理中...", "处理完成!");
@@ -612,7 +612,7 @@ namespace FileSpliter
             StreamWriter write_obj = new StreamWriter(saveFileDialog1.FileName, false, Encoding.Default);
             write_obj.Write(sb.ToString());
             write_obj.Close();
-            timer1.Stop();
+            timerCombin.Stop();
             status.Text = status.Text.Replace("正在处理中...", "处理完成!");
             times = 0;
             MessageBox.Show("合并去重复成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -622,7 +622,7 @@ namespace FileSpliter
 
         #region 用于显示时间
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timerCombin_Tick(object sender, EventArgs e)
         {
            status.Text = "正在处理中... 耗时:" + times + "秒";
            times = times + 1;

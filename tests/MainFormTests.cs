@@ -197,7 +197,7 @@ namespace FileSpliter.Tests
             File.WriteAllLines(a, new[] { "x", "y", "x" });
             File.WriteAllLines(b, new[] { "z", "y" });
             d.FileNames.Enqueue("\"" + a + "\" \"" + b + "\"");
-            d.Call("button3_Click");
+            d.Call("buttonSelectCombinFiles_Click");
             d.FileNames.Enqueue(output);
             d.Call(button);
             d.WaitFor(thread);
@@ -209,7 +209,7 @@ namespace FileSpliter.Tests
         {
             using (FormDriver d = new FormDriver())
             {
-                Assert.Equal("x,y,x,z,y", Merge(d, "button1_Click", "_combinThread2"));
+                Assert.Equal("x,y,x,z,y", Merge(d, "buttonCombinRepeat_Click", "_combinRepeatThread"));
             }
         }
 
@@ -218,11 +218,11 @@ namespace FileSpliter.Tests
         {
             using (FormDriver d = new FormDriver())
             {
-                Assert.Equal("x,y,z", Merge(d, "button2_Click", "_combinThread"));
+                Assert.Equal("x,y,z", Merge(d, "buttonCombinNoRepeat_Click", "_combinNoRepeatThread"));
 
                 d.Get<ListBox>("listBox1").Items.Clear();
                 File.Delete(Path.Combine(d.Dir, "out.txt"));
-                d.Call("button2_Click");
+                d.Call("buttonCombinNoRepeat_Click");
                 Assert.True(d.MessageSaid("请选择要合并去重的文件"));
                 Assert.False(File.Exists(Path.Combine(d.Dir, "out.txt")));
             }
