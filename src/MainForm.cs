@@ -166,7 +166,7 @@ namespace FileSpliter
                 // least two parts.
                 if (splitedSize >= fileInfo.Length)
                 {
-                    MessageBox.Show(string.Format("分割文件大小({0})必须小于原文件大小({1})！", Util.FormatFileSize(Convert.ToInt64(splitedSize)), Util.FormatFileSize(Convert.ToInt64(fileInfo.Length))), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format("分割文件大小({0})必须小于原文件大小({1})！", Util.FormatFileSize(Convert.ToInt64(splitedSize)), Util.FormatFileSize(fileInfo.Length)), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
